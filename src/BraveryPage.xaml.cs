@@ -1,0 +1,17 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Android.Widget;
+using Xamarin.Essentials;
+
+namespace NORRIRA
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class BraveryPage : ContentPage
+    {
+        public BraveryPage()
+        {
+            // Loads the XAML, so NORRIRACommonView inherits BraveryViewModel as its binding context.
+            InitializeComponent();
+        }
+    }
+}

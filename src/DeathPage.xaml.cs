@@ -1,0 +1,17 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using Android.Widget;
+using Xamarin.Essentials;
+
+namespace NORRIRA
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class DeathPage : ContentPage
+    {
+        public DeathPage()
+        {
+            // Loads the XAML, so NORRIRACommonView inherits DeathViewModel as its binding context.
+            InitializeComponent();
+        }
+    }
+}
