@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Android.Widget;
 using Xamarin.Essentials;
 
 namespace NORRIRA

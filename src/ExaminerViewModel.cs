@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using NORRIRA.Models;
-using NORRIRA.Services;
 using Xamarin.Forms;
 using System.Linq;
 using NORRIRA.ViewModels;

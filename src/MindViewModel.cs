@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Drawing;
 
 using NORRIRA.Models;
-using NORRIRA.Views;
-using static NORRIRA.ItemsPage;
 using NORRIRA.ViewModels;
 
 namespace NORRIRA

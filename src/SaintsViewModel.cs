@@ -1,4 +1,3 @@
-using NORRIRA.Resx;
 using NORRIRA.Models;
 using System.Collections.Generic;
 

@@ -32,5 +32,6 @@ namespace NORRIRA.Models
         public string EnglishDescriptionLine1 { get; set; }
         public string EnglishDescriptionLine2 { get; set; }
         public string EnglishDescriptionLine3 { get; set; }
+        public Xamarin.Forms.Color BgColor { get; set; }
     }
 }
