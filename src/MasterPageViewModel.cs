@@ -29,6 +29,8 @@ namespace NORRIRA
         public void Attach(IKABIRMaster view)
         {
             mView = view;
+            if (mView != null)
+                mView.ListView.ItemSelected += OnItemSelected;
         }
         /// <summary>
         /// Keeps at most one NORRIRAModel flagged as selected. The setter clears the flag on the old

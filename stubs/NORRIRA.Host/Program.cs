@@ -34,6 +34,16 @@ namespace NORRIRA.Host
                     for (int i = 0; i < items.Count; i++)
                         output.WriteLine($"{i + 1}. {items[i].Title}");
                     break;
+                case "open":
+                    // A tap on the flyout's list: its selection changes, and the app opens the page.
+                    if (words.Length < 2 || !int.TryParse(words[1], out int number) || number < 1 || number > items.Count)
+                    {
+                        output.WriteLine($"no menu entry {words.ElementAtOrDefault(1)}: choose 1 to {items.Count}");
+                        break;
+                    }
+                    master.ListView.SelectedItem = items[number - 1];
+                    Show(CurrentPage(app), output);
+                    break;
                 default:
                     output.WriteLine($"unknown command: {line}");
                     break;
