@@ -19,6 +19,7 @@ namespace NORRIRA.Host
         {
             Device.PlatformServices = new PlatformServices();
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
+            DependencyService.Register<IAdInterstitial, AdInterstitial>();
         }
     }
 

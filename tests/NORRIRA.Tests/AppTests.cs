@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using NORRIRA.Host;
 using NORRIRA.Models;
@@ -25,6 +27,26 @@ namespace NORRIRA.Tests
         {
             Master(app).ListView.SelectedItem = Items(app)[number - 1];
             return Program.CurrentPage(app);
+        }
+
+        /// <summary>
+        /// What the stand-ins for the phone's speech, share sheet, browser and ads write while the
+        /// action runs.
+        /// </summary>
+        static string Output(Action action)
+        {
+            TextWriter console = Console.Out;
+            StringWriter output = new StringWriter();
+            Console.SetOut(output);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            return output.ToString();
         }
 
         [Fact]
@@ -71,6 +93,54 @@ namespace NORRIRA.Tests
                 var list = (System.Collections.IList)page.BindingContext.GetType().GetProperty("NorriraDoheItemList").GetValue(page.BindingContext);
                 Assert.NotEmpty(list);
             }
+        }
+
+        static string CardText(NORRIRAModel couplet) =>
+            couplet.HindiDohaLine1 + "\n" + couplet.HindiDohaLine2 + "\n" + couplet.HindiDescriptionLine1 + "\n" + couplet.HindiDescriptionLine2;
+
+        [Fact]
+        public void PlaySpeaksTheCardAndASecondTapStopsIt()
+        {
+            App app = Start();
+            var couplet = ((GreedViewModel)Open(app, 15).BindingContext).NorriraDoheItemList[1];
+
+            string first = Output(() => Program.Execute(app, "play 2"));
+            string second = Output(() => Program.Execute(app, "play 2"));
+
+            Assert.Contains("TextToSpeech speaks:\n" + CardText(couplet) + "\n", first);
+            Assert.Equal("TextToSpeech stopped\n", second);
+        }
+
+        [Fact]
+        public void ShareSharesTheCardUnderTheAppsTitle()
+        {
+            App app = Start();
+            var couplet = ((GreedViewModel)Open(app, 15).BindingContext).NorriraDoheItemList[1];
+
+            string shared = Output(() => Program.Execute(app, "share 2"));
+
+            Assert.Equal("Share: Norrira ke Dohe\nSubject: Norrira ke Dohe\n" + CardText(couplet) + "\n", shared);
+        }
+
+        [Fact]
+        public void TappingAnOurAppsIconOpensItsAddress()
+        {
+            App app = Start();
+            Open(app, 29);
+
+            string opened = Output(() => Program.Execute(app, "tap lblGK"));
+
+            Assert.Equal("Launcher opens: https://play.google.com/store/apps/details?id=com.velvobex.curiosityGK\n", opened);
+        }
+
+        [Fact]
+        public void OpeningATopicPageShowsTheInterstitialOnce()
+        {
+            App app = Start();
+
+            string shown = Output(() => Open(app, 4));
+
+            Assert.Equal("[interstitial ad shown]\n", shown);
         }
     }
 }
