@@ -22,12 +22,15 @@ namespace NORRIRA.Host
 
         public static Page CurrentPage(App app) => ((NavigationPage)((FlyoutPage)app.MainPage).Detail).CurrentPage;
 
+        public static NORRIRAMasterPage Master(App app) => (NORRIRAMasterPage)((FlyoutPage)app.MainPage).Flyout;
+
+        public static List<MasterPageItem> MenuItems(App app) => Master(app).ListView.ItemsSource.Cast<MasterPageItem>().ToList();
+
         public static void Execute(App app, string line)
         {
             string[] words = line.Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
             string argument = words.ElementAtOrDefault(1);
-            NORRIRAMasterPage master = (NORRIRAMasterPage)((FlyoutPage)app.MainPage).Flyout;
-            List<MasterPageItem> items = master.ListView.ItemsSource.Cast<MasterPageItem>().ToList();
+            List<MasterPageItem> items = MenuItems(app);
             Page page = CurrentPage(app);
             switch (words.FirstOrDefault())
             {
@@ -42,7 +45,7 @@ namespace NORRIRA.Host
                         Console.WriteLine($"no menu entry {argument}: choose 1 to {items.Count}");
                         break;
                     }
-                    master.ListView.SelectedItem = items[number - 1];
+                    Master(app).ListView.SelectedItem = items[number - 1];
                     Show(CurrentPage(app));
                     break;
                 case "play":

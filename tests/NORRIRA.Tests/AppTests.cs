@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using NORRIRA.Host;
@@ -19,13 +18,9 @@ namespace NORRIRA.Tests
             return new App();
         }
 
-        static NORRIRAMasterPage Master(App app) => (NORRIRAMasterPage)((FlyoutPage)app.MainPage).Flyout;
-
-        static List<MasterPageItem> Items(App app) => Master(app).ListView.ItemsSource.Cast<MasterPageItem>().ToList();
-
         static Page Open(App app, int number)
         {
-            Master(app).ListView.SelectedItem = Items(app)[number - 1];
+            Program.Master(app).ListView.SelectedItem = Program.MenuItems(app)[number - 1];
             return Program.CurrentPage(app);
         }
 
@@ -54,7 +49,7 @@ namespace NORRIRA.Tests
         {
             App app = Start();
 
-            var items = Items(app);
+            var items = Program.MenuItems(app);
             Assert.Equal(29, items.Count);
             Assert.Equal("Advice(सलाह)", items.First().Title);
             Assert.Equal("Our Apps", items.Last().Title);
@@ -75,14 +70,14 @@ namespace NORRIRA.Tests
             Assert.Equal(27, couplets.Count);
             Assert.StartsWith("Ajar dhan aateet ka", couplets[0].EnglishDohaLine1);
             Assert.False(flyout.IsPresented);
-            Assert.Null(Master(app).ListView.SelectedItem);
+            Assert.Null(Program.Master(app).ListView.SelectedItem);
         }
 
         [Fact]
         public void EveryMenuEntryOpensAPageOfItsTargetType()
         {
             App app = Start();
-            var items = Items(app);
+            var items = Program.MenuItems(app);
 
             for (int number = 1; number <= items.Count; number++)
             {
