@@ -130,7 +130,7 @@ namespace NORRIRA
                 },
                 new MasterPageItem
                 {
-                    Title="Examiner/पारखी)",
+                    Title="Examiner(पारखी)",
                     TargetType=typeof(ExaminerPage)
                 },
                 new MasterPageItem

@@ -139,10 +139,10 @@ namespace NORRIRA
                 HindiDohaLine2 = "अब पछितावा क्या करै, चिड़िया चुगि गयी खेत।",
                 HindiDescriptionLine1 = "हमारे अच्छे दिन बीत गये पर हमने ईश्वर से प्रेम नहीं किया।",
                 HindiDescriptionLine2 = "अब पश्चाताप करने से कया लाभ होगा जब पक्षी खेत से सभी दाने चुन कर खा चुके हंै।",
-                EnglishDohaLine1 = "Aankhi na dekhe bapra,sabd sunai nahi kan",
-                EnglishDohaLine2 = "Sir ke kesh ujal bhaye,aabahu nipat ajan.",
-                EnglishDescriptionLine1 = "The foolish doesn’t see with the eyes,nor does he hear with ears",
-                EnglishDescriptionLine2 = "The hairs have whitened but he remains totally ignorant.",
+                EnglishDohaLine1 = "Aachhe din pachhe gaye ,Hari so kiya na het",
+                EnglishDohaLine2 = "Aab pachhitawa kya karai,chiriya chugi gayee khet.",
+                EnglishDescriptionLine1 = "The good days have gone but you did not love the God",
+                EnglishDescriptionLine2 = "What use it is to repent now when the birds have pecked the field.",
             });
             doheItem.Add(new Models.NORRIRAModel
             {
@@ -152,10 +152,10 @@ namespace NORRIRA
                 HindiDohaLine2 = "ऐकहि हरि के नाम बिन, जादि तादि पर लै जाय।",
                 HindiDescriptionLine1 = "उॅंचा मंदिर बनाया गया उसे चूना और रंग से पोत कर सुन्दर बना दिया गया।",
                 HindiDescriptionLine2 = "परंतु प्रभु की पूजा और भजन-कीत्र्तन के बिना एक दिन वह स्वतः नष्ट हो जायेगा।",
-                EnglishDohaLine1 = "Aachhe din pachhe gaye ,Hari so kiya na het",
-                EnglishDohaLine2 = "Aab pachhitawa kya karai,chiriya chugi gayee khet.",
-                EnglishDescriptionLine1 = "The good days have gone but you did not love the God",
-                EnglishDescriptionLine2 = "What use it is to repent now when the birds have pecked the field.",
+                EnglishDohaLine1 = "Uncha mandir meriya,chuna kali dhulai",
+                EnglishDohaLine2 = "Ekhai Hari ke nam bin,jadi tadi parlai jaye.",
+                EnglishDescriptionLine1 = "A high temple was built, white washed with colour and lime",
+                EnglishDescriptionLine2 = "Alas without prayer and worship inside it, it will eventually get destroyed.",
             });
             doheItem.Add(new Models.NORRIRAModel
             {
@@ -165,10 +165,10 @@ namespace NORRIRA
                 HindiDohaLine2 = "लंका पति रावन गया, बीस भुजा दस शीश।",
                 HindiDescriptionLine1 = "एक सिर का मनुष्य बहुत अहंकार और धमंड करता है जब कि लंका का राजा रावन",
                 HindiDescriptionLine2 = "बीस हाथ और दस सिर का रहने पर भी चला गया तो दूसरों का क्या कहना है।",
-                EnglishDohaLine1 = "Uncha mandir meriya,chuna kali dhulai",
-                EnglishDohaLine2 = "Ekhai Hari ke nam bin,jadi tadi parlai jaye.",
-                EnglishDescriptionLine1 = "A high temple was built, white washed with colour and lime",
-                EnglishDescriptionLine2 = "Alas without prayer and worship inside it, it will eventually get destroyed.",
+                EnglishDohaLine1 = "Ek sish ka manwa, karta bahutak heesh",
+                EnglishDohaLine2 = "Lankapati Ravan gaya,bees bhuja das shish.",
+                EnglishDescriptionLine1 = "Man of one head,does much empty pride",
+                EnglishDescriptionLine2 = "The king of Lanka Ravan is doomed with twenty hands and ten heads.",
             });
             // From entry 10 onward, DohaNo has two digits. Any layout that sizes the number field
             // should allow for that width.
@@ -180,10 +180,10 @@ namespace NORRIRA
                 HindiDohaLine2 = "कबीर हरि की भक्ति बिन, बंघा जम पुर जाये।",
                 HindiDescriptionLine1 = "उजला कपड़ा पहन कर मुॅंह में पान सुपारी खा कर लोग अपने घमंड में रहते हैं।",
                 HindiDescriptionLine2 = "कबीर कहते हैं कि प्रभु की भक्ति के बिना एक दिन मृत्यु के देवता हमें बाॅंधकर ले जायंेगे।",
-                EnglishDohaLine1 = "Ek sish ka manwa, karta bahutak heesh",
-                EnglishDohaLine2 = "Lankapati Ravan gaya,bees bhuja das shish.",
-                EnglishDescriptionLine1 = "Man of one head,does much empty pride",
-                EnglishDescriptionLine2 = "The king of Lanka Ravan is doomed with twenty hands and ten heads.",
+                EnglishDohaLine1 = "Ujal pahine kapra ,pan supari khaye",
+                EnglishDohaLine2 = "Norrira Hari ki bhakti bin,bandha jampur jaye.",
+                EnglishDescriptionLine1 = "One wears white cloth and eats the finest betel and nut",
+                EnglishDescriptionLine2 = "Norrira without the devotion of God, he will be tied and dragged to the place of death.",
             });
             // Entries 11 and 12 hold the same Hindi verse text. They are kept as two separate
             // items, so a lookup by verse text would find two matches, while a lookup by DohaNo
@@ -196,10 +196,10 @@ namespace NORRIRA
                 HindiDohaLine2 = "राजा राना राव रंक, साबधान क्यो नहिं होये।",
                 HindiDescriptionLine1 = "एक दिन इस संसार में हमें सबसे बिछुड़ना होगा। तो फिर राजा,सेनापति,धनी, निर्धन सभी सतर्क - सावधान होकर ईश्वर की भक्ति क्यों नहीं करते हंै।",
                 HindiDescriptionLine2 = "",
-                EnglishDohaLine1 = "Ujal pahine kapra ,pan supari khaye",
-                EnglishDohaLine2 = "Norrira Hari ki bhakti bin,bandha jampur jaye.",
-                EnglishDescriptionLine1 = "One wears white cloth and eats the finest betel and nut",
-                EnglishDescriptionLine2 = "Norrira without the devotion of God, he will be tied and dragged to the place of death.",
+                EnglishDohaLine1 = "Ek din aisa hoyega,sab so parai bichhoh",
+                EnglishDohaLine2 = "Raja rana rao rank,sabdhan kyo nahi hoye.",
+                EnglishDescriptionLine1 = "A day will come when we will be separated from all",
+                EnglishDescriptionLine2 = "The king, general, rich and the poor, why don’t they become cautious.",
             });
             doheItem.Add(new Models.NORRIRAModel
             {

@@ -90,6 +90,20 @@ namespace NORRIRA.Tests
             }
         }
 
+        [Fact]
+        public void WarningCardsShowTheTransliterationOfTheirOwnVerse()
+        {
+            App app = Start();
+
+            var couplets = ((WarningViewModel)Open(app, 26).BindingContext).NorriraDoheItemList;
+
+            Assert.StartsWith("Aankhi na dekhe", couplets[5].EnglishDohaLine1);
+            Assert.StartsWith("Aachhe din pachhe gaye", couplets[6].EnglishDohaLine1);
+            Assert.StartsWith("What use it is to repent", couplets[6].EnglishDescriptionLine2);
+            Assert.StartsWith("Ujal pahine kapra", couplets[9].EnglishDohaLine1);
+            Assert.Equal(couplets[11].EnglishDohaLine1, couplets[10].EnglishDohaLine1);
+        }
+
         static string CardText(NORRIRAModel couplet) =>
             couplet.HindiDohaLine1 + "\n" + couplet.HindiDohaLine2 + "\n" + couplet.HindiDescriptionLine1 + "\n" + couplet.HindiDescriptionLine2;
 
