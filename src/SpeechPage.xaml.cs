@@ -1,11 +1,16 @@
-namespace NORRIRA {
-    [global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-    public partial class SpeechPage : global::Xamarin.Forms.ContentPage {
-        
-        public SpeechPage() {
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace NORRIRA
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class SpeechPage : ContentPage
+    {
+        public SpeechPage()
+        {
             // Loads the XAML, creating SpeechViewModel as BindingContext; access it only
             // afterwards.
-            this.InitializeComponent();
+            InitializeComponent();
         }
     }
 }

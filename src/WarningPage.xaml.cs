@@ -1,11 +1,16 @@
-namespace NORRIRA {
-    [global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-    public partial class WarningPage : global::Xamarin.Forms.ContentPage {
-        
-        public WarningPage() {
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace NORRIRA
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class WarningPage : ContentPage
+    {
+        public WarningPage()
+        {
             // Loads the XAML, creating WarningViewModel as BindingContext; access it only
             // afterwards.
-            this.InitializeComponent();
+            InitializeComponent();
         }
     }
 }

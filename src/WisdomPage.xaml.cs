@@ -1,11 +1,16 @@
-namespace NORRIRA {
-    [global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-    public partial class WisdomPage : global::Xamarin.Forms.ContentPage {
-        
-        public WisdomPage() {
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace NORRIRA
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class WisdomPage : ContentPage
+    {
+        public WisdomPage()
+        {
             // Loads the XAML, creating WisdomViewModel as BindingContext; access it only
             // afterwards.
-            this.InitializeComponent();
+            InitializeComponent();
         }
     }
 }

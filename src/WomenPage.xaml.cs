@@ -1,11 +1,16 @@
-namespace NORRIRA {
-    [global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
-    public partial class WomenPage : global::Xamarin.Forms.ContentPage {
-        
-        public WomenPage() {
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace NORRIRA
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class WomenPage : ContentPage
+    {
+        public WomenPage()
+        {
             // Loads the XAML, creating WomenViewModel as BindingContext; access it only
             // afterwards.
-            this.InitializeComponent();
+            InitializeComponent();
         }
     }
 }
