@@ -21,37 +21,32 @@ namespace NORRIRA
         }
         async void playText_Clicked(System.Object sender, System.EventArgs e)
         {
-            Image buttonClickHandler = ((Image)sender);
+            Image tappedImage = (Image)sender;
             // Walks up from the tapped image: image -> header row -> card stack, so the card's
             // children must keep the order header, verse lines, description lines.
-            StackLayout this_borderStack = (StackLayout)((StackLayout)buttonClickHandler.Parent).Parent;
+            StackLayout cardStack = (StackLayout)tappedImage.Parent.Parent;
             // Children[1] holds the two verse lines and Children[2] the two description lines;
             // both become the spoken text, so reordering the template changes what is read.
-            StackLayout leftDohaStackLayout = (StackLayout)this_borderStack.Children[1];
-            StackLayout rightDohaStackLayout = (StackLayout)this_borderStack.Children[2];
+            StackLayout dohaStackLayout = (StackLayout)cardStack.Children[1];
+            StackLayout descriptionStackLayout = (StackLayout)cardStack.Children[2];
 
-            Label leftDohaLine1Label = (Label)leftDohaStackLayout.Children[0];
-            Label leftDohaLine2Label = (Label)leftDohaStackLayout.Children[1];
+            Label dohaLine1Label = (Label)dohaStackLayout.Children[0];
+            Label dohaLine2Label = (Label)dohaStackLayout.Children[1];
 
-            Label rightDohaLine1Label = (Label)rightDohaStackLayout.Children[0];
-            Label rightDohaLine2Label = (Label)rightDohaStackLayout.Children[1];
-
-            string newLabelLine1 = leftDohaLine1Label.Text;
-            string newLabelLine2 = leftDohaLine2Label.Text;
-            string newLabelLine3 = rightDohaLine1Label.Text;
-            string newLabelLine4 = rightDohaLine2Label.Text;
+            Label descriptionLine1Label = (Label)descriptionStackLayout.Children[0];
+            Label descriptionLine2Label = (Label)descriptionStackLayout.Children[1];
 
             // Four lines joined by newlines, e.g. "a\nb\nc\nd"; a null Text joins as empty.
-            string FinalDoha = newLabelLine1 + "\n" + newLabelLine2 + "\n" + newLabelLine3 + "\n" + newLabelLine4;
+            string FinalDoha = dohaLine1Label.Text + "\n" + dohaLine2Label.Text + "\n" + descriptionLine1Label.Text + "\n" + descriptionLine2Label.Text;
 
             // One flag for the whole view, so a tap on any card while speech runs stops it instead
             // of starting new speech.
             if (!isBusy)
             {
                 isBusy = true;
-                buttonClickHandler.Source = "stop.png";
+                tappedImage.Source = "stop.png";
                 await SpeakText(FinalDoha);
-                buttonClickHandler.Source = "play.png";
+                tappedImage.Source = "play.png";
                 isBusy = false;
             }
             else
@@ -59,7 +54,7 @@ namespace NORRIRA
                 // The flag stays set here; it is cleared when the awaited SpeakText call in the
                 // first tap returns.
                 CancelSpeech();
-                buttonClickHandler.Source = "play.png";
+                tappedImage.Source = "play.png";
             }
         }
         public async Task SpeakText(string FinalDoha)
@@ -78,24 +73,19 @@ namespace NORRIRA
         }
         async void shareText_Clicked(System.Object sender, System.EventArgs e)
         {
-            Image buttonClickHandler = ((Image)sender);
+            Image tappedImage = (Image)sender;
             // Same tree walk as playText_Clicked, so both depend on the same template layout.
-            StackLayout this_borderStack = (StackLayout)((StackLayout)buttonClickHandler.Parent).Parent;
-            StackLayout leftDohaStackLayout = (StackLayout)this_borderStack.Children[1];
-            StackLayout rightDohaStackLayout = (StackLayout)this_borderStack.Children[2];
+            StackLayout cardStack = (StackLayout)tappedImage.Parent.Parent;
+            StackLayout dohaStackLayout = (StackLayout)cardStack.Children[1];
+            StackLayout descriptionStackLayout = (StackLayout)cardStack.Children[2];
 
-            Label leftDohaLine1Label = (Label)leftDohaStackLayout.Children[0];
-            Label leftDohaLine2Label = (Label)leftDohaStackLayout.Children[1];
+            Label dohaLine1Label = (Label)dohaStackLayout.Children[0];
+            Label dohaLine2Label = (Label)dohaStackLayout.Children[1];
 
-            Label rightDohaLine1Label = (Label)rightDohaStackLayout.Children[0];
-            Label rightDohaLine2Label = (Label)rightDohaStackLayout.Children[1];
+            Label descriptionLine1Label = (Label)descriptionStackLayout.Children[0];
+            Label descriptionLine2Label = (Label)descriptionStackLayout.Children[1];
 
-            string newLabelLine1 = leftDohaLine1Label.Text;
-            string newLabelLine2 = leftDohaLine2Label.Text;
-            string newLabelLine3 = rightDohaLine1Label.Text;
-            string newLabelLine4 = rightDohaLine2Label.Text;
-
-            string FinalDoha = newLabelLine1 + "\n" + newLabelLine2 + "\n" + newLabelLine3 + "\n" + newLabelLine4;
+            string FinalDoha = dohaLine1Label.Text + "\n" + dohaLine2Label.Text + "\n" + descriptionLine1Label.Text + "\n" + descriptionLine2Label.Text;
             await ShareText(FinalDoha);
         }
         public async Task ShareText(string FinalDoha)
