@@ -10,13 +10,13 @@ namespace NORRIRA
     {
         /// <summary>
         /// Page listing the publisher's other apps. Each icon image, not its text label, gets a tap
-        /// recognizer that opens one store page; the lbl-prefixed names refer to the Image elements
+        /// recognizer that opens one store page; the img-prefixed names are the Image elements
         /// in the XAML.
         /// </summary>
         public AnotherApp()
         {
-            // Must run before the handlers are attached, because it creates the lblRAHIM,
-            // lblRaskhan, lblNCERT, lblDNQ and lblGK fields they use.
+            // Must run before the handlers are attached, because it creates the imgRAHIM,
+            // imgRaskhan, imgNCERT, imgDNQ and imgGK fields they use.
             InitializeComponent();
             // Each URL is used twice per tap, for the check and for the open, so an edit must keep
             // both uses in step.
@@ -26,7 +26,7 @@ namespace NORRIRA
             string strDNQ = "https://play.google.com/store/apps/details?id=com.velvobex.DNQ";
             string strGK = "https://play.google.com/store/apps/details?id=com.velvobex.curiosityGK";
 
-            lblRAHIM.GestureRecognizers.Add(new TapGestureRecognizer
+            imgRAHIM.GestureRecognizers.Add(new TapGestureRecognizer
             {
                 Command = new Command(() =>
                 {
@@ -41,7 +41,7 @@ namespace NORRIRA
                     });
                 })
             });
-            lblRaskhan.GestureRecognizers.Add(new TapGestureRecognizer
+            imgRaskhan.GestureRecognizers.Add(new TapGestureRecognizer
             {
                 Command = new Command(() =>
                 {
@@ -52,7 +52,7 @@ namespace NORRIRA
                     });
                 })
             });
-            lblNCERT.GestureRecognizers.Add(new TapGestureRecognizer
+            imgNCERT.GestureRecognizers.Add(new TapGestureRecognizer
             {
                 Command = new Command(() =>
                 {
@@ -63,7 +63,7 @@ namespace NORRIRA
                     });
                 })
             });
-            lblDNQ.GestureRecognizers.Add(new TapGestureRecognizer
+            imgDNQ.GestureRecognizers.Add(new TapGestureRecognizer
             {
                 Command = new Command(() =>
                 {
@@ -74,7 +74,7 @@ namespace NORRIRA
                     });
                 })
             });
-            lblGK.GestureRecognizers.Add(new TapGestureRecognizer
+            imgGK.GestureRecognizers.Add(new TapGestureRecognizer
             {
                 Command = new Command(() =>
                 {

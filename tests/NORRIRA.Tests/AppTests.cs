@@ -137,7 +137,7 @@ namespace NORRIRA.Tests
             App app = Start();
             Open(app, 29);
 
-            string opened = Output(() => Program.Execute(app, "tap lblGK"));
+            string opened = Output(() => Program.Execute(app, "tap imgGK"));
 
             Assert.Equal("Launcher opens: https://play.google.com/store/apps/details?id=com.velvobex.curiosityGK\n", opened);
         }
